@@ -5,8 +5,9 @@ namespace DreamHostAdmin
 {
     /// <summary>
     /// Renders an API response into controls chosen from the given array by each implementation.
+    /// Puts a parsed response into whichever control it needs from the array it is given.
     /// </summary>
-    interface IFormatter
+    public interface IFormatter
     {
         void Format(XmlDocument xmlDoc, Control[] controls);
     }

@@ -74,7 +74,8 @@ namespace DreamHostAdmin
         {
             reqURI = new StringBuilder();
 
-            reqURI.Append("https://api.dreamhost.com/?key=");
+            reqURI.Append(manager.ApiUrl);
+            reqURI.Append("?key=");
             reqURI.Append(manager.Key);
             reqURI.Append("&cmd=");
             reqURI.Append(cmd);

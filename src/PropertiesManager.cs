@@ -33,5 +33,13 @@ namespace DreamHostAdmin
                 SaveProperties();
             }
         }
+
+        public string ApiUrl
+        {
+            get
+            {
+                return DreamHostAdmin.Properties.Settings.Default.apiUrl;
+            }
+        }
     }
 }
