@@ -61,8 +61,7 @@ def run(key, query):
         items.setdefault((module, noun), []).append(params)
         return answer("success", [params])
     if verb == "list":
-        kept = items.get((module, noun), []) + items.get((module, noun[:-1]), []) if noun.endswith("s") \
-            else items.get((module, noun), [])
+        kept = items.get((module, noun), []) + (items.get((module, noun[:-1]), []) if noun.endswith("s") else [])
         return answer("success", [item for item in kept if matches(item, params)])
     if verb == "remove":
         kept = items.get((module, noun), [])
