@@ -35,6 +35,7 @@ namespace DreamHostAdmin
                 request = GetRequest(cmd, parameters);
                 response = (HttpWebResponse)request.GetResponse();
                 xml.Load(response.GetResponseStream());
+                response.Close();
             }
             catch (XmlException ex)
             {

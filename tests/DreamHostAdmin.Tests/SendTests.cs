@@ -75,10 +75,13 @@ namespace DreamHostAdmin.Tests
             Box(2).Text = "127.0.0.1";
             Raise(Box(2), "OnKeyPress", new KeyPressEventArgs('\r'));
             Assert.Contains(". <result>success</result>", Display.Text);
+            Box(0).Text = "mail.example.com";
+            Go();
 
             Select("dns-list_records");
-            Go();
+            Assert.Null(WhileModal(Go, f => f.Close()));
             Assert.Contains(". . <record>www.example.com</record>\r\n. . <type>A</type>\r\n. . <value>127.0.0.1</value>", Display.Text);
+            Assert.Contains(". . <record>mail.example.com</record>", Display.Text);
             Assert.DoesNotContain("<comment>", Display.Text);
             Assert.Contains(". <result>success</result>", Display.Text);
         }
