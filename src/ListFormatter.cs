@@ -23,11 +23,11 @@ namespace DreamHostAdmin
             if (tb == null)
                 throw new Exception();
 
-            XmlNode root = xmlDoc.FirstChild;
+            XmlNode root = xmlDoc.DocumentElement;
             sb = new StringBuilder();
             // Detaches the result node so the loop below does not list it again; throws if the
             // document has no result element.
-            string result = xmlDoc.FirstChild.RemoveChild(xmlDoc.SelectSingleNode("//result")).InnerText;
+            string result = root.RemoveChild(xmlDoc.SelectSingleNode("//result")).InnerText;
             sb.AppendLine("Result: " + result);
             sb.AppendLine();
 

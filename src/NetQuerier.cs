@@ -39,6 +39,7 @@ namespace DreamHostAdmin
             }
             catch (XmlException ex)
             {
+                response.Close();
                 System.Windows.Forms.MessageBox.Show("Error: " + ex.Message, "Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                 // Reached when the reply arrives but is not well-formed XML.
                 xml.LoadXml("<dreamhost><data>Xml Error</data><result>error</result></dreamhost>");
@@ -97,8 +98,8 @@ namespace DreamHostAdmin
                 if(parameters[i,0] == null ||
                     parameters[i,1] == null)
                     continue;
-                // Names and values are appended as given, without URL encoding.
-                reqURI.Append("&" + parameters[i, 0] + "=" + parameters[i, 1]);
+                // Names and values are URL-encoded, so "&", "=", spaces and other text arrive as typed.
+                reqURI.Append("&" + Uri.EscapeDataString(parameters[i, 0]) + "=" + Uri.EscapeDataString(parameters[i, 1]));
             }
 
             return reqURI.ToString();

@@ -84,6 +84,7 @@ namespace DreamHostAdmin
             Graphics g = textbox.CreateGraphics();
             // The width of "M" stands in for one character in the fixed-width font.
             int characterWidth = (int)g.MeasureString("M", textbox.Font).Width;
+            g.Dispose();
 
             // Tab stops are in dialog units, and one character is taken as three of them. For
             // example, 4 characters at 8 px each gives 4*8/3 = 10.

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 namespace DreamHostAdmin
 {
     /// <summary>
-    /// Renders an API response as a tree: one root node named after the document's first node, a
+    /// Renders an API response as a tree: one root node named after the document's root element, a
     /// "Result" entry, then one entry per remaining child.
     /// </summary>
     class TreeFormatter : IFormatter
@@ -25,9 +25,9 @@ namespace DreamHostAdmin
             // which the caller shows as a message.
             if (tv == null) { throw new Exception(); }
             // An empty or missing response leaves the tree's existing contents in place.
-            if (xmlDoc == null || xmlDoc.FirstChild == null || xmlDoc.FirstChild.ChildNodes.Count == 0) { return; }
+            if (xmlDoc == null || xmlDoc.DocumentElement == null || xmlDoc.DocumentElement.ChildNodes.Count == 0) { return; }
 
-            XmlNode root = xmlDoc.FirstChild;
+            XmlNode root = xmlDoc.DocumentElement;
             TreeNode node = new TreeNode(root.LocalName);
             // Takes the result node out of the document so the loop below doesn't list it again.
             // This changes the caller's XmlDocument, and it fails if no "result" node exists.
@@ -35,9 +35,6 @@ namespace DreamHostAdmin
             node.Nodes.Add("Result: " + result.InnerText);
             XmlNodeList children = root.ChildNodes;
             int count = 1;
-            // If nothing follows the result node, the tree is left untouched and the result line
-            // is never shown.
-            if (children.Count == 0) { return; }
             foreach (XmlNode child in children)
             {
                 TreeNode childnode = new TreeNode();

@@ -294,13 +294,13 @@ namespace DreamHostAdmin
                     };
                     // Row 3 is action and row 4 is action_value. ToLower makes the action match
                     // case-insensitive, so "Delete" is treated as "delete".
-                    if ((parameterControls[3,1].Text.ToLower() == "delete" || 
+                    if (!(parameterControls[3,1].Text.ToLower() == "delete" || 
                         parameterControls[3,1].Text.ToLower() == "and" ||
                         parameterControls[3,1].Text.ToLower() == "or") && parameterControls[4,1].Text == "")
                     {
-                        MessageBox.Show("Error: Action Value must be defined for operations delete, and, or",
+                        MessageBox.Show("Error: Action Value must be defined for operations other than delete, and, or",
                             "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        rdResponse.Text = "Error: Action Value must be defined for operations delete, and, or";
+                        rdResponse.Text = "Error: Action Value must be defined for operations other than delete, and, or";
                         return;
                     }
                     // Row 6 is stop. Writing "yes" into the text box before PrepareParams runs is
@@ -325,13 +325,13 @@ namespace DreamHostAdmin
                     };
                     // Same checks and row positions as mail__add_filter above; keep the two in
                     // step.
-                    if ((parameterControls[3, 1].Text.ToLower() == "delete" ||
+                    if (!(parameterControls[3, 1].Text.ToLower() == "delete" ||
                         parameterControls[3, 1].Text.ToLower() == "and" ||
                         parameterControls[3, 1].Text.ToLower() == "or") && parameterControls[4, 1].Text == "")
                     {
-                        MessageBox.Show("Error: Action Value must be defined for operations delete, and, or",
+                        MessageBox.Show("Error: Action Value must be defined for operations other than delete, and, or",
                             "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        rdResponse.Text = "Error: Action Value must be defined for operations delete, and, or";
+                        rdResponse.Text = "Error: Action Value must be defined for operations other than delete, and, or";
                         return;
                     }
                     // Must happen before PrepareParams on line 419, which reads the text boxes.
@@ -807,6 +807,7 @@ namespace DreamHostAdmin
             fOptions options = new fOptions();
             // Modal: the main form is blocked until the options dialog closes.
             options.ShowDialog();
+            options.Dispose();
         }
 
         private void tsmiAbout_Click(object sender, EventArgs e)
@@ -814,6 +815,7 @@ namespace DreamHostAdmin
             fAbout about = new fAbout();
             // Modal, like the options dialog.
             about.ShowDialog();
+            about.Dispose();
         }
         #endregion
 

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using System.Xml;
 using Xunit;
@@ -34,6 +35,8 @@ namespace DreamHostAdmin.Tests
             ShowReply("list", Records);
             string list = "Result: success\n\n1:\n    record: www.example.com\n    type: A\n\n2:\n    note: a: b\n\n";
             Assert.Equal(list.Replace("\n", Environment.NewLine), Display.Text);
+            Assert.Null(WhileModal(() => ShowReply("list", "<?xml version=\"1.0\"?>" + Records), f => f.Close()));
+            Assert.Equal(list.Replace("\n", Environment.NewLine), Display.Text);
 
             ShowReply("tree", Records);
             Assert.True(Tree.Visible);
@@ -43,6 +46,8 @@ namespace DreamHostAdmin.Tests
             Assert.Equal("www.example.com", root.Nodes[1].Text);
             Assert.Equal("type: A", root.Nodes[1].Nodes[1].Text);
             Assert.Equal("note: a: b", root.Nodes[2].Text);
+            ShowReply("tree", "<?xml version=\"1.0\"?><dreamhost><result>success</result></dreamhost>");
+            Assert.Equal("Result: success", Tree.Nodes[0].Nodes.Cast<TreeNode>().Single().Text);
 
             ShowReply("unknown", Records);
             Assert.False(Tree.Visible);

@@ -3,6 +3,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -76,41 +77,51 @@ namespace DreamHostAdmin.Tests
             Raise(Box(2), "OnKeyPress", new KeyPressEventArgs('\r'));
             Assert.Contains(". <result>success</result>", Display.Text);
             Box(0).Text = "mail.example.com";
-            Go();
+            Box(1).Text = "TXT";
+            Box(2).Text = "v=spf1 a & b é";
+            Assert.Null(WhileModal(Go, f => f.Close()));
 
             Select("dns-list_records");
             Assert.Null(WhileModal(Go, f => f.Close()));
             Assert.Contains(". . <record>www.example.com</record>\r\n. . <type>A</type>\r\n. . <value>127.0.0.1</value>", Display.Text);
-            Assert.Contains(". . <record>mail.example.com</record>", Display.Text);
+            Assert.Contains(". . <record>mail.example.com</record>\r\n. . <type>TXT</type>\r\n. . <value>v=spf1 a & b é</value>", Display.Text);
             Assert.DoesNotContain("<comment>", Display.Text);
             Assert.Contains(". <result>success</result>", Display.Text);
         }
 
         [Fact]
-        public void AMailFilterDeleteNeedsAnActionValueAndForcesStop()
+        public void AMailFilterNeedsAnActionValueUnlessDeleteAndDeleteForcesStop()
         {
             Select("mail-add_filter");
             Box(0).Text = "me@example.com";
             Box(1).Text = "subject";
             Box(2).Text = "spam";
-            Box(3).Text = "Delete";
+            Box(3).Text = "move";
             Box(6).Text = "no";
             Form box = WhileModal(Go, f => f.Close());
             Assert.NotNull(box);
-            Assert.Equal("Error: Action Value must be defined for operations delete, and, or", Display.Text);
+            Assert.Equal("Error: Action Value must be defined for operations other than delete, and, or", Display.Text);
 
-            Box(4).Text = "trash";
-            Go();
+            Box(3).Text = "Delete";
+            Assert.Null(WhileModal(Go, f => f.Close()));
             Assert.Equal("yes", Box(6).Text);
             Assert.Contains(". . <stop>yes</stop>", Display.Text);
 
             Select("mail-list_filters");
             Go();
             Assert.Equal(1, Display.Text.Split(new[] { "<filter>spam</filter>" }, StringSplitOptions.None).Length - 1);
+
+            Select("mail-remove_filter");
+            Box(0).Text = "me@example.com";
+            Box(1).Text = "subject";
+            Box(2).Text = "spam";
+            Box(3).Text = "Delete";
+            Assert.Null(WhileModal(Go, f => f.Close()));
+            Assert.Contains(". <result>success</result>", Display.Text);
         }
 
         [Fact]
-        public void AServerThatDoesNotAnswerGivesTheErrorDocument()
+        public void AServerThatDoesNotAnswerOrAnswersNoXmlGivesTheErrorDocument()
         {
             Properties.Settings.Default["apiUrl"] = "http://127.0.0.1:" + FreePort() + "/";
 
@@ -118,6 +129,34 @@ namespace DreamHostAdmin.Tests
 
             Assert.NotNull(box);
             Assert.Contains(". <data>Error getting response from server</data>\r\n. <result>error</result>", Display.Text);
+
+            string url = "http://127.0.0.1:" + FreePort() + "/";
+            HttpListener notXml = new HttpListener();
+            notXml.Prefixes.Add(url);
+            notXml.Start();
+            new Thread(() =>
+            {
+                try
+                {
+                    while (true)
+                    {
+                        HttpListenerResponse reply = notXml.GetContext().Response;
+                        byte[] page = Encoding.ASCII.GetBytes(new string('x', 65536));
+                        reply.OutputStream.Write(page, 0, page.Length);
+                        reply.Close();
+                    }
+                }
+                catch (Exception)
+                {
+                }
+            }) { IsBackground = true }.Start();
+            Properties.Settings.Default["apiUrl"] = url;
+            for (int i = 0; i < 3; i++)
+            {
+                Assert.NotNull(WhileModal(Go, f => f.Close()));
+                Assert.Contains(". <data>Xml Error</data>\r\n. <result>error</result>", Display.Text);
+            }
+            notXml.Close();
         }
     }
 }
