@@ -62,9 +62,9 @@ namespace DreamHostAdmin
             // Clears the designer placeholder texts (label0 and so on) before any command shows
             // its own labels.
             HideParams();
-            // Enum.GetNames orders names by underlying value. Line 427 casts the combo box index
-            // straight back to Commands, so the enum values must run 0, 1, 2 and so on without
-            // gaps.
+            // Enum.GetNames orders names by underlying value. cbCommand_SelectedIndexChanged casts
+            // the combo box index straight back to Commands, so the enum values must run 0, 1, 2
+            // and so on without gaps.
             string[] commandStrings = Enum.GetNames(typeof(Commands));
             // One fewer slot than there are enum names, so the last name in value order never
             // appears in the list.
@@ -334,7 +334,7 @@ namespace DreamHostAdmin
                         rdResponse.Text = "Error: Action Value must be defined for operations other than delete, and, or";
                         return;
                     }
-                    // Must happen before PrepareParams on line 419, which reads the text boxes.
+                    // Must happen before PrepareParams below, which reads the text boxes.
                     if (parameterControls[3, 1].Text.ToLower() == "delete")
                     {
                         parameterControls[6, 1].Text = "yes";
@@ -454,8 +454,8 @@ namespace DreamHostAdmin
                         "noemail"
                     };
                     break;
-                // Reached for Commands.none's neighbours that have no case here, which stops an
-                // unknown command from being sent.
+                // Reached by a command that has no case here, which stops an unknown command from
+                // being sent.
                 default:
                     MessageBox.Show("Command not recognized.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     rdResponse.Text = "Command not recognized";
